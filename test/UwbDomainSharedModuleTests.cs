@@ -4,6 +4,7 @@ using Volo.Abp;
 using Volo.Abp.Localization;
 using Volo.Abp.Localization.ExceptionHandling;
 using Volo.Abp.Validation.Localization;
+using Volo.Abp.VirtualFileSystem;
 using Xunit;
 using Zalvotia.Ics.Uwb.Localization;
 
@@ -22,5 +23,6 @@ public class UwbDomainSharedModuleTests
 		Assert.Equal("zh-Hans", resource.DefaultCultureName);
 		Assert.Contains(typeof(AbpValidationResource), resource.BaseResourceTypes);
 		Assert.Equal(typeof(UwbResource), Options<AbpExceptionLocalizationOptions>().ErrorCodeNamespaceMappings["Uwb"]);
+		Assert.Equal("zh-Hans", (string)System.Text.Json.Nodes.JsonNode.Parse(Options<AbpVirtualFileSystemOptions>().FileSets[0].GetFileInfo(resource.VirtualJsonPaths[0] + "/zh-Hans.json").CreateReadStream())["culture"]);
 	}
 }
